@@ -1,0 +1,24 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace UnityEngine.ProBuilder
+{
+	/// <summary>
+	/// Managed proxy over a native face: the vertex indexes of one polygon of a mesh.
+	/// </summary>
+	public sealed class Face : Il2CppSystem.Object
+	{
+		static Face()
+		{
+			Il2CppClassPointerStore<Face>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder", "Face");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Face>.NativeClassPtr);
+		}
+
+		public Face(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Face>.NativeClassPtr));
+	}
+}
