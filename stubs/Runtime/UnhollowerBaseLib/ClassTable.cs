@@ -161,10 +161,12 @@ namespace UnhollowerBaseLib.Runtime
     {
         private static readonly List<NativeClass> classes = new List<NativeClass>();
 
+        /// <summary>The class under that image, namespace and name, made on its first registration.</summary>
         public static NativeClass Register(string image, string ns, string name, string parent = "System.Object")
         {
-            NativeClass k = new NativeClass { Image = image, Namespace = ns, Name = name, ParentName = parent };
-            classes.Add(k);
+            NativeClass k = classes.FirstOrDefault(c => c.Image == image && c.Namespace == ns && c.Name == name);
+            if (k == null)
+                classes.Add(k = new NativeClass { Image = image, Namespace = ns, Name = name, ParentName = parent });
             return k;
         }
 
