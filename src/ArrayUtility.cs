@@ -206,54 +206,159 @@ namespace UnityEngine.ProBuilder
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
 
+		private static readonly IntPtr NativeClassPtr;
+		private static readonly IntPtr NativeMethodInfoPtr_ValuesWithIndexes_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ValuesWithIndexes_Public_Static_List_1_T_List_1_T_IList_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AllIndexesOf_Public_Static_IEnumerable_1_Int32_IList_1_T_Func_2_T_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AddRange_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Remove_Public_Static_ArrayOf_T_ArrayOf_T_IEnumerable_1_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveAt_Public_Static_ArrayOf_T_IList_1_T_IEnumerable_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SortedRemoveAt_Public_Static_ArrayOf_T_IList_1_T_IList_1_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ContainsMatch_Public_Static_Boolean_ArrayOf_T_ArrayOf_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Concat_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Static_String_Dictionary_2_TKey_TValue_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Static_String_IEnumerable_1_T_String_0;
+
+		static ArrayUtility()
+		{
+			// ArrayUtility is static, so it cannot be a type argument of the class pointer store; the
+			// methods found here are open, and each store below closes its own over its type arguments.
+			NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder", "ArrayUtility");
+			IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_ValuesWithIndexes_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ValuesWithIndexes", "T[]", "T[]", "System.Int32[]");
+			NativeMethodInfoPtr_ValuesWithIndexes_Public_Static_List_1_T_List_1_T_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ValuesWithIndexes", "System.Collections.Generic.List<T>", "System.Collections.Generic.List<T>", "System.Collections.Generic.IList<System.Int32>");
+			NativeMethodInfoPtr_AllIndexesOf_Public_Static_IEnumerable_1_Int32_IList_1_T_Func_2_T_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AllIndexesOf", "System.Collections.Generic.IEnumerable<System.Int32>", "System.Collections.Generic.IList<T>", "System.Func<T, System.Boolean>");
+			NativeMethodInfoPtr_AddRange_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AddRange", "T[]", "T[]", "T[]");
+			NativeMethodInfoPtr_Remove_Public_Static_ArrayOf_T_ArrayOf_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Remove", "T[]", "T[]", "System.Collections.Generic.IEnumerable<T>");
+			NativeMethodInfoPtr_RemoveAt_Public_Static_ArrayOf_T_IList_1_T_IEnumerable_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RemoveAt", "T[]", "System.Collections.Generic.IList<T>", "System.Collections.Generic.IEnumerable<System.Int32>");
+			NativeMethodInfoPtr_SortedRemoveAt_Public_Static_ArrayOf_T_IList_1_T_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "SortedRemoveAt", "T[]", "System.Collections.Generic.IList<T>", "System.Collections.Generic.IList<System.Int32>");
+			NativeMethodInfoPtr_ContainsMatch_Public_Static_Boolean_ArrayOf_T_ArrayOf_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ContainsMatch", "System.Boolean", "T[]", "T[]");
+			NativeMethodInfoPtr_Concat_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Concat", "T[]", "T[]", "T[]");
+			NativeMethodInfoPtr_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "DistinctBy", "System.Collections.Generic.IEnumerable<TSource>", "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource, TKey>");
+			NativeMethodInfoPtr_ToString_Public_Static_String_Dictionary_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToString", "System.String", "System.Collections.Generic.Dictionary<TKey, TValue>");
+			NativeMethodInfoPtr_ToString_Public_Static_String_IEnumerable_1_T_String_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "ToString", "System.String", "System.Collections.Generic.IEnumerable<T>", "System.String");
+		}
+
 		/// <summary>
-		/// Each store holds the native method handle for one closed generic instantiation; the
-		/// field is read as-is at call time, so it must be set for the given T before the matching
-		/// wrapper is invoked, or the invoke receives a zero handle.
+		/// Each store holds the native method handle for one closed generic instantiation; its
+		/// static constructor closes the open method over T on the first call for that T.
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_ValuesWithIndexes_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_Int32_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_ValuesWithIndexes_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_Int32_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ValuesWithIndexes_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_ValuesWithIndexes_Public_Static_List_1_T_List_1_T_IList_1_Int32_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_ValuesWithIndexes_Public_Static_List_1_T_List_1_T_IList_1_Int32_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ValuesWithIndexes_Public_Static_List_1_T_List_1_T_IList_1_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_AllIndexesOf_Public_Static_IEnumerable_1_Int32_IList_1_T_Func_2_T_Boolean_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_AllIndexesOf_Public_Static_IEnumerable_1_Int32_IList_1_T_Func_2_T_Boolean_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AllIndexesOf_Public_Static_IEnumerable_1_Int32_IList_1_T_Func_2_T_Boolean_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_AddRange_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_AddRange_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddRange_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_Remove_Public_Static_ArrayOf_T_ArrayOf_T_IEnumerable_1_T_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_Remove_Public_Static_ArrayOf_T_ArrayOf_T_IEnumerable_1_T_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Remove_Public_Static_ArrayOf_T_ArrayOf_T_IEnumerable_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_RemoveAt_Public_Static_ArrayOf_T_IList_1_T_IEnumerable_1_Int32_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_RemoveAt_Public_Static_ArrayOf_T_IList_1_T_IEnumerable_1_Int32_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RemoveAt_Public_Static_ArrayOf_T_IList_1_T_IEnumerable_1_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_SortedRemoveAt_Public_Static_ArrayOf_T_IList_1_T_IList_1_Int32_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_SortedRemoveAt_Public_Static_ArrayOf_T_IList_1_T_IList_1_Int32_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SortedRemoveAt_Public_Static_ArrayOf_T_IList_1_T_IList_1_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_ContainsMatch_Public_Static_Boolean_ArrayOf_T_ArrayOf_T_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_ContainsMatch_Public_Static_Boolean_ArrayOf_T_ArrayOf_T_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ContainsMatch_Public_Static_Boolean_ArrayOf_T_ArrayOf_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_Concat_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_Concat_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Concat_Public_Static_ArrayOf_T_ArrayOf_T_ArrayOf_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		/// <summary>
@@ -262,16 +367,42 @@ namespace UnityEngine.ProBuilder
 		private sealed class MethodInfoStoreGeneric_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_DistinctBy_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_ToString_Public_Static_String_Dictionary_2_TKey_TValue_0<TKey, TValue>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_ToString_Public_Static_String_Dictionary_2_TKey_TValue_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToString_Public_Static_String_Dictionary_2_TKey_TValue_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TKey>.NativeClassPtr)),
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr))
+				}))));
+			}
 		}
 
 		private sealed class MethodInfoStoreGeneric_ToString_Public_Static_String_IEnumerable_1_T_String_0<T>
 		{
 			internal static IntPtr Pointer;
+
+			static MethodInfoStoreGeneric_ToString_Public_Static_String_IEnumerable_1_T_String_0()
+			{
+				Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToString_Public_Static_String_IEnumerable_1_T_String_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+				{
+					Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				}))));
+			}
 		}
 	}
 }

@@ -1,6 +1,8 @@
 // Stand-in for the game's compiled native code: helpers its method bodies share to read their
 // arguments and hand back results the way the runtime passes them.
 using System;
+using System.Linq;
+using System.Reflection;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
@@ -36,5 +38,12 @@ namespace GameAssembly
         public static ref T Field<T>(IntPtr obj, string name) where T : unmanaged => ref NativeObjects.At<T>(obj, name);
 
         public static NativeClass Class(string name) => ClassTable.Find(ProBuilder, ProBuilderNs, name);
+
+        /// <summary>A generic body method of the owner, closed over the managed types of the native type arguments.</summary>
+        public static NativeBody Bind(Type owner, string name, NativeClass[] typeArguments)
+        {
+            MethodInfo method = owner.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(typeArguments.Select(k => k.ManagedType).ToArray());
+            return (NativeBody)Delegate.CreateDelegate(typeof(NativeBody), method);
+        }
     }
 }
