@@ -1,3 +1,5 @@
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 using System;
 using GameAssembly;
 using UnhollowerBaseLib;
