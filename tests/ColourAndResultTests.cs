@@ -1,10 +1,10 @@
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 using System;
 using GameAssembly;
 using UnhollowerBaseLib;
 using UnityEngine.ProBuilder;
 using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class ColourAndResultTests
 {
