@@ -33,7 +33,7 @@ namespace GameAssembly
         public T Wrap<T>() where T : Il2CppObjectBase => Native.Wrap<T>(Pointer);
     }
 
-    public sealed class TransformState : NativeState
+    public sealed partial class TransformState : NativeState
     {
         public Vector3 Position = Vector3.zero;
         public Quaternion Rotation = Quaternion.identity;
@@ -42,14 +42,14 @@ namespace GameAssembly
         public TransformState() : base(ClassTable.Find(Native.Engine, "UnityEngine", "Transform")) { }
     }
 
-    public sealed class GameObjectState : NativeState
+    public sealed partial class GameObjectState : NativeState
     {
         public readonly TransformState Transform = new TransformState();
 
         public GameObjectState() : base(ClassTable.Find(Native.Engine, "UnityEngine", "GameObject")) { }
     }
 
-    public sealed class MeshState : NativeState
+    public sealed partial class MeshState : NativeState
     {
         public List<Vector3> Positions;
         public List<FaceState> Faces;
@@ -84,7 +84,7 @@ namespace GameAssembly
         }
     }
 
-    public sealed class FaceState : NativeState
+    public sealed partial class FaceState : NativeState
     {
         /// <summary>The polygon's vertex indexes in winding order; edge i runs from index i to index i + 1.</summary>
         public List<int> Indexes;
@@ -92,7 +92,7 @@ namespace GameAssembly
         public FaceState(IEnumerable<int> indexes) : base(Class("Face")) { Indexes = indexes.ToList(); }
     }
 
-    public sealed class VertexState : NativeState
+    public sealed partial class VertexState : NativeState
     {
         public Vector3 Position;
         public Vector2 UV;
@@ -100,7 +100,7 @@ namespace GameAssembly
         public VertexState(Vector3 position, Vector2 uv) : base(Class("Vertex")) { Position = position; UV = uv; }
     }
 
-    public sealed class WingedEdgeState : NativeState
+    public sealed partial class WingedEdgeState : NativeState
     {
         public EdgeLookup Edge;
         public FaceState Face;
