@@ -103,6 +103,106 @@ namespace UnityEngine.ProBuilder
         private static readonly nint NativeMethodInfoPtr_MakeNonZero_Internal_Static_Single_Single_Single_0;
 
         /// <summary>
+        /// Math is static, so it cannot be a type argument of the class pointer store: its class
+        /// pointer is kept here.
+        /// </summary>
+        private static readonly nint NativeClassPtr;
+
+        /// <summary>
+        /// No tokens are known for Math, so each method is found by name and signature, with type
+        /// names spelt in full as the pointer's name spells them.
+        /// </summary>
+        static Math()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder", "Math");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeFieldInfoPtr_phi = IL2CPP.GetIl2CppField(NativeClassPtr, "phi");
+            NativeFieldInfoPtr_k_FltEpsilon = IL2CPP.GetIl2CppField(NativeClassPtr, "k_FltEpsilon");
+            NativeFieldInfoPtr_k_FltCompareEpsilon = IL2CPP.GetIl2CppField(NativeClassPtr, "k_FltCompareEpsilon");
+            NativeFieldInfoPtr_handleEpsilon = IL2CPP.GetIl2CppField(NativeClassPtr, "handleEpsilon");
+            NativeFieldInfoPtr_tv1 = IL2CPP.GetIl2CppField(NativeClassPtr, "tv1");
+            NativeFieldInfoPtr_tv2 = IL2CPP.GetIl2CppField(NativeClassPtr, "tv2");
+            NativeFieldInfoPtr_tv3 = IL2CPP.GetIl2CppField(NativeClassPtr, "tv3");
+            NativeFieldInfoPtr_tv4 = IL2CPP.GetIl2CppField(NativeClassPtr, "tv4");
+            NativeMethodInfoPtr_PointInCircumference_Internal_Static_Vector2_Single_Single_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PointInCircumference", "UnityEngine.Vector2", "System.Single", "System.Single", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_PointInSphere_Internal_Static_Vector3_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PointInSphere", "UnityEngine.Vector3", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_SignedAngle_Internal_Static_Single_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SignedAngle", "System.Single", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_SqrDistance_Public_Static_Single_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SqrDistance", "System.Single", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_TriangleArea_Public_Static_Single_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "TriangleArea", "System.Single", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_PolygonArea_Internal_Static_Single_ArrayOf_Vector3_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PolygonArea", "System.Single", "UnityEngine.Vector3[]", "System.Int32[]");
+            NativeMethodInfoPtr_RotateAroundPoint_Internal_Static_Vector2_Vector2_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RotateAroundPoint", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2", "System.Single");
+            NativeMethodInfoPtr_ScaleAroundPoint_Public_Static_Vector2_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ScaleAroundPoint", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_Perpendicular_Internal_Static_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Perpendicular", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_ReflectPoint_Public_Static_Vector2_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReflectPoint", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_SqrDistanceRayPoint_Internal_Static_Single_Ray_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SqrDistanceRayPoint", "System.Single", "UnityEngine.Ray", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_DistancePointLineSegment_Public_Static_Single_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DistancePointLineSegment", "System.Single", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_DistancePointLineSegment_Public_Static_Single_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DistancePointLineSegment", "System.Single", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_GetNearestPointRayRay_Public_Static_Vector3_Ray_Ray_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetNearestPointRayRay", "UnityEngine.Vector3", "UnityEngine.Ray", "UnityEngine.Ray");
+            NativeMethodInfoPtr_GetNearestPointRayRay_Internal_Static_Vector3_Vector3_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetNearestPointRayRay", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_GetLineSegmentIntersect_Internal_Static_Boolean_Vector2_Vector2_Vector2_Vector2_byref_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetLineSegmentIntersect", "System.Boolean", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2&");
+            NativeMethodInfoPtr_GetLineSegmentIntersect_Internal_Static_Boolean_Vector2_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetLineSegmentIntersect", "System.Boolean", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_PointInPolygon_Internal_Static_Boolean_ArrayOf_Vector2_Vector2_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PointInPolygon", "System.Boolean", "UnityEngine.Vector2[]", "UnityEngine.Vector2", "System.Int32[]");
+            NativeMethodInfoPtr_PointInPolygon_Internal_Static_Boolean_ArrayOf_Vector2_Bounds2D_ArrayOf_Edge_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PointInPolygon", "System.Boolean", "UnityEngine.Vector2[]", "UnityEngine.ProBuilder.Bounds2D", "UnityEngine.ProBuilder.Edge[]", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_PointInPolygon_Internal_Static_Boolean_ArrayOf_Vector3_Bounds2D_ArrayOf_Edge_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "PointInPolygon", "System.Boolean", "UnityEngine.Vector3[]", "UnityEngine.ProBuilder.Bounds2D", "UnityEngine.ProBuilder.Edge[]", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_RectIntersectsLineSegment_Internal_Static_Boolean_Rect_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RectIntersectsLineSegment", "System.Boolean", "UnityEngine.Rect", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_RectIntersectsLineSegment_Internal_Static_Boolean_Rect_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RectIntersectsLineSegment", "System.Boolean", "UnityEngine.Rect", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_RayIntersectsTriangle_Public_Static_Boolean_Ray_Vector3_Vector3_Vector3_byref_Single_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RayIntersectsTriangle", "System.Boolean", "UnityEngine.Ray", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single&", "UnityEngine.Vector3&");
+            NativeMethodInfoPtr_RayIntersectsTriangle2_Internal_Static_Boolean_Vector3_Vector3_Vector3_Vector3_Vector3_byref_Single_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RayIntersectsTriangle2", "System.Boolean", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single&", "UnityEngine.Vector3&");
+            NativeMethodInfoPtr_Secant_Public_Static_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Secant", "System.Single", "System.Single");
+            NativeMethodInfoPtr_Normal_Public_Static_Vector3_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Normal", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_Normal_Internal_Static_Vector3_IList_1_Vertex_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Normal", "UnityEngine.Vector3", "System.Collections.Generic.IList<UnityEngine.ProBuilder.Vertex>", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_Normal_Public_Static_Vector3_ProBuilderMesh_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Normal", "UnityEngine.Vector3", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face");
+            NativeMethodInfoPtr_Normal_Internal_Static_Vector3_IList_1_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Normal", "UnityEngine.Vector3", "System.Collections.Generic.IList<UnityEngine.Vector3>");
+            NativeMethodInfoPtr_NormalTangentBitangent_Public_Static_Normal_ProBuilderMesh_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "NormalTangentBitangent", "UnityEngine.ProBuilder.Normal", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face");
+            NativeMethodInfoPtr_IsCardinalAxis_Internal_Static_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsCardinalAxis", "System.Boolean", "UnityEngine.Vector3", "System.Single");
+            NativeMethodInfoPtr_DivideBy_Internal_Static_Vector2_Vector2_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DivideBy", "UnityEngine.Vector2", "UnityEngine.Vector2", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_DivideBy_Internal_Static_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DivideBy", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_Max_Internal_Static_T_ArrayOf_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Max", "T", "T[]");
+            NativeMethodInfoPtr_Min_Internal_Static_T_ArrayOf_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Min", "T", "T[]");
+            NativeMethodInfoPtr_LargestValue_Internal_Static_Single_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LargestValue", "System.Single", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_LargestValue_Internal_Static_Single_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LargestValue", "System.Single", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_SmallestVector2_Internal_Static_Vector2_ArrayOf_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SmallestVector2", "UnityEngine.Vector2", "UnityEngine.Vector2[]");
+            NativeMethodInfoPtr_SmallestVector2_Internal_Static_Vector2_ArrayOf_Vector2_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SmallestVector2", "UnityEngine.Vector2", "UnityEngine.Vector2[]", "System.Int32[]");
+            NativeMethodInfoPtr_SmallestVector2_Internal_Static_Vector2_ArrayOf_Vector2_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SmallestVector2", "UnityEngine.Vector2", "UnityEngine.Vector2[]", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_LargestVector2_Internal_Static_Vector2_ArrayOf_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LargestVector2", "UnityEngine.Vector2", "UnityEngine.Vector2[]");
+            NativeMethodInfoPtr_LargestVector2_Internal_Static_Vector2_ArrayOf_Vector2_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LargestVector2", "UnityEngine.Vector2", "UnityEngine.Vector2[]", "System.Int32[]");
+            NativeMethodInfoPtr_LargestVector2_Internal_Static_Vector2_ArrayOf_Vector2_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "LargestVector2", "UnityEngine.Vector2", "UnityEngine.Vector2[]", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_GetBounds_Internal_Static_Bounds_ArrayOf_Vector3_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetBounds", "UnityEngine.Bounds", "UnityEngine.Vector3[]", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_GetBounds_Internal_Static_Bounds_ArrayOf_Vector3_IEnumerable_1_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetBounds", "UnityEngine.Bounds", "UnityEngine.Vector3[]", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>");
+            NativeMethodInfoPtr_ComponentMin_Private_Static_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ComponentMin", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_ComponentMax_Private_Static_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ComponentMax", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_GetBounds_Internal_Static_Bounds_ArrayOf_Vector3_IEnumerable_1_Edge_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetBounds", "UnityEngine.Bounds", "UnityEngine.Vector3[]", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Edge>");
+            NativeMethodInfoPtr_Average_Public_Static_Vector2_IList_1_Vector2_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Average", "UnityEngine.Vector2", "System.Collections.Generic.IList<UnityEngine.Vector2>", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_Average_Public_Static_Vector3_IList_1_Vector3_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Average", "UnityEngine.Vector3", "System.Collections.Generic.IList<UnityEngine.Vector3>", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_Average_Internal_Static_Vector3_IList_1_T_Func_2_T_Vector3_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Average", "UnityEngine.Vector3", "System.Collections.Generic.IList<T>", "System.Func<T, UnityEngine.Vector3>", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_Average_Public_Static_Vector4_IList_1_Vector4_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Average", "UnityEngine.Vector4", "System.Collections.Generic.IList<UnityEngine.Vector4>", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_Average_Internal_Static_Color_IList_1_Color_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Average", "UnityEngine.Color", "System.Collections.Generic.IList<UnityEngine.Color>", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_Approx2_Internal_Static_Boolean_Vector2_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Approx2", "System.Boolean", "UnityEngine.Vector2", "UnityEngine.Vector2", "System.Single");
+            NativeMethodInfoPtr_Approx3_Internal_Static_Boolean_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Approx3", "System.Boolean", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+            NativeMethodInfoPtr_Approx4_Internal_Static_Boolean_Vector4_Vector4_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Approx4", "System.Boolean", "UnityEngine.Vector4", "UnityEngine.Vector4", "System.Single");
+            NativeMethodInfoPtr_ApproxC_Internal_Static_Boolean_Color_Color_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ApproxC", "System.Boolean", "UnityEngine.Color", "UnityEngine.Color", "System.Single");
+            NativeMethodInfoPtr_Approx_Internal_Static_Boolean_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Approx", "System.Boolean", "System.Single", "System.Single", "System.Single");
+            NativeMethodInfoPtr_Wrap_Internal_Static_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Wrap", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_Clamp_Public_Static_Int32_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Clamp", "System.Int32", "System.Int32", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_Clamp_Internal_Static_Vector3_Vector3_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Clamp", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_ToSignedMask_Internal_Static_Vector3_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToSignedMask", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single");
+            NativeMethodInfoPtr_Abs_Internal_Static_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Abs", "UnityEngine.Vector3", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_IntSum_Internal_Static_Int32_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IntSum", "System.Int32", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_Sum_Internal_Static_Single_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Sum", "System.Single", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_Cross_Internal_Static_Void_Vector3_Vector3_byref_Single_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Cross", "System.Void", "UnityEngine.Vector3", "UnityEngine.Vector3", "System.Single&", "System.Single&", "System.Single&");
+            NativeMethodInfoPtr_Cross_Internal_Static_Void_Vector3_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Cross", "System.Void", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3&");
+            NativeMethodInfoPtr_Cross_Internal_Static_Void_Single_Single_Single_Single_Single_Single_byref_Single_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Cross", "System.Void", "System.Single", "System.Single", "System.Single", "System.Single", "System.Single", "System.Single", "System.Single&", "System.Single&", "System.Single&");
+            NativeMethodInfoPtr_Subtract_Internal_Static_Void_Vector3_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Subtract", "System.Void", "UnityEngine.Vector3", "UnityEngine.Vector3", "UnityEngine.Vector3&");
+            NativeMethodInfoPtr_Min_Internal_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Min", "System.Int32", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_Max_Internal_Static_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Max", "System.Int32", "System.Int32", "System.Int32");
+            NativeMethodInfoPtr_IsNumber_Internal_Static_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumber", "System.Boolean", "System.Single");
+            NativeMethodInfoPtr_IsNumber_Internal_Static_Boolean_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumber", "System.Boolean", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_IsNumber_Internal_Static_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumber", "System.Boolean", "UnityEngine.Vector3");
+            NativeMethodInfoPtr_IsNumber_Internal_Static_Boolean_Vector4_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "IsNumber", "System.Boolean", "UnityEngine.Vector4");
+            NativeMethodInfoPtr_MakeNonZero_Internal_Static_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "MakeNonZero", "System.Single", "System.Single", "System.Single");
+        }
+
+        /// <summary>
         /// Golden Ratio.
         /// </summary>
         public static float phi => GetStaticField<float>(NativeFieldInfoPtr_phi);
@@ -467,6 +567,12 @@ namespace UnityEngine.ProBuilder
         private sealed class MethodInfoStoreGeneric_Max_Internal_Static_T_ArrayOf_T_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_Max_Internal_Static_T_ArrayOf_T_0()
+            {
+                // The open method is closed over T's native class.
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Max_Internal_Static_T_ArrayOf_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         /// <summary>
@@ -476,6 +582,12 @@ namespace UnityEngine.ProBuilder
         private sealed class MethodInfoStoreGeneric_Min_Internal_Static_T_ArrayOf_T_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_Min_Internal_Static_T_ArrayOf_T_0()
+            {
+                // The open method is closed over T's native class.
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Min_Internal_Static_T_ArrayOf_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
 
         /// <summary>
@@ -485,6 +597,12 @@ namespace UnityEngine.ProBuilder
         private sealed class MethodInfoStoreGeneric_Average_Internal_Static_Vector3_IList_1_T_Func_2_T_Vector3_IList_1_Int32_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_Average_Internal_Static_Vector3_IList_1_T_Func_2_T_Vector3_IList_1_Int32_0()
+            {
+                // The open method is closed over T's native class.
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtr(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Average_Internal_Static_Vector3_IList_1_T_Func_2_T_Vector3_IList_1_Int32_0, NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+            }
         }
     }
 }
