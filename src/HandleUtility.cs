@@ -34,6 +34,20 @@ namespace UnityEngine.ProBuilder
         private static readonly IntPtr NativeMethodInfoPtr_GetActiveElementPosition_Internal_Static_Vector3_ProBuilderMesh_IEnumerable_1_Face_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetActiveElementPosition_Internal_Static_Vector3_ProBuilderMesh_IEnumerable_1_Edge_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetActiveElementPosition_Internal_Static_Vector3_ProBuilderMesh_IEnumerable_1_Int32_0;
+        private static readonly IntPtr NativeClassPtr;
+
+        static HandleUtility()
+        {
+            // HandleUtility is static, so it cannot be a type argument of the class pointer store.
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder", "HandleUtility");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_GetRotation_Public_Static_Quaternion_ProBuilderMesh_IEnumerable_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetRotation", "UnityEngine.Quaternion", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<System.Int32>");
+            NativeMethodInfoPtr_GetFaceRotation_Public_Static_Quaternion_ProBuilderMesh_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetFaceRotation", "UnityEngine.Quaternion", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face");
+            NativeMethodInfoPtr_GetActiveElementPosition_Internal_Static_Vector3_ProBuilderMesh_IEnumerable_1_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetActiveElementPosition", "UnityEngine.Vector3", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>");
+            NativeMethodInfoPtr_GetActiveElementPosition_Internal_Static_Vector3_ProBuilderMesh_IEnumerable_1_Edge_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetActiveElementPosition", "UnityEngine.Vector3", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Edge>");
+            NativeMethodInfoPtr_GetActiveElementPosition_Internal_Static_Vector3_ProBuilderMesh_IEnumerable_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetActiveElementPosition", "UnityEngine.Vector3", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<System.Int32>");
+        }
+
 
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 316642, RefRangeEnd = 316644, XrefRangeStart = 316605, XrefRangeEnd = 316642, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

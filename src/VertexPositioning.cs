@@ -20,6 +20,17 @@ namespace UnityEngine.ProBuilder
         private static readonly IntPtr NativeMethodInfoPtr_TranslateVerticesInternal_Private_Static_Void_ProBuilderMesh_IEnumerable_1_Int32_Vector3_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetSharedVertexPosition_Public_Static_Void_ProBuilderMesh_Int32_Vector3_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetSharedVertexValues_Internal_Static_Void_ProBuilderMesh_Int32_Vertex_0;
+        private static readonly IntPtr NativeClassPtr;
+
+        static VertexPositioning()
+        {
+            // VertexPositioning is static, so it cannot be a type argument of the class pointer store.
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder", "VertexPositioning");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeFieldInfoPtr_s_CoincidentVertices = IL2CPP.GetIl2CppField(NativeClassPtr, "s_CoincidentVertices");
+            NativeMethodInfoPtr_VerticesInWorldSpace_Public_Static_ArrayOf_Vector3_ProBuilderMesh_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "VerticesInWorldSpace", "UnityEngine.Vector3[]", "UnityEngine.ProBuilder.ProBuilderMesh");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 326133, XrefRangeEnd = 326143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static Il2CppStructArray<Vector3> VerticesInWorldSpace(this ProBuilderMesh mesh)

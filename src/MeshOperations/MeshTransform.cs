@@ -10,6 +10,15 @@ namespace UnityEngine.ProBuilder.MeshOperations
         private static readonly System.IntPtr NativeMethodInfoPtr_CenterPivot_Public_Static_Void_ProBuilderMesh_ArrayOf_Int32_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_SetPivot_Public_Static_Void_ProBuilderMesh_Vector3_0;
         private static readonly System.IntPtr NativeMethodInfoPtr_FreezeScaleTransform_Public_Static_Void_ProBuilderMesh_0;
+        private static readonly System.IntPtr NativeClassPtr;
+        static MeshTransform()
+        {
+            // MeshTransform is static, so it cannot be a type argument of the class pointer store.
+            NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder.MeshOperations", "MeshTransform");
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_CenterPivot_Public_Static_Void_ProBuilderMesh_ArrayOf_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CenterPivot", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Int32[]");
+            NativeMethodInfoPtr_FreezeScaleTransform_Public_Static_Void_ProBuilderMesh_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FreezeScaleTransform", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh");
+        }
         [global::UnhollowerBaseLib.Attributes.CallerCount(2)]
         [global::UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 333201, RefRangeEnd = 333203, XrefRangeStart = 333176, XrefRangeEnd = 333201, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe static void CenterPivot(this ProBuilderMesh mesh, global::UnhollowerBaseLib.Il2CppStructArray<int> indexes)
