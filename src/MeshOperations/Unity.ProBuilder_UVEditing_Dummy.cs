@@ -41,6 +41,38 @@ namespace UnityEngine.ProBuilder.MeshOperations
         private static readonly IntPtr NativeMethodInfoPtr_ProjectFacesSphere_Public_Static_Void_ProBuilderMesh_ArrayOf_Int32_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_FitUVs_Public_Static_ArrayOf_Vector2_ArrayOf_Vector2_0;
 
+        private static readonly IntPtr NativeClassPtr;
+
+        static UVEditing()
+        {
+            // UVEditing is static, so it cannot be a type argument of the class pointer store; with no
+            // tokens known, the field and methods are found by name and signature.
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder.MeshOperations", "UVEditing");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeFieldInfoPtr_s_UVTransformProjectionBuffer = IL2CPP.GetIl2CppField(NativeClassPtr, "s_UVTransformProjectionBuffer");
+            NativeMethodInfoPtr_SetAutoUV_Internal_Static_Void_ProBuilderMesh_ArrayOf_Face_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetAutoUV", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face[]", "System.Boolean");
+            NativeMethodInfoPtr_SetAutoAndAlignUnwrapParamsToUVs_Internal_Static_Void_ProBuilderMesh_IEnumerable_1_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SetAutoAndAlignUnwrapParamsToUVs", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>");
+            NativeMethodInfoPtr_GetAutoUnwrapSettings_Internal_Static_AutoUnwrapSettings_ProBuilderMesh_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetAutoUnwrapSettings", "UnityEngine.ProBuilder.AutoUnwrapSettings", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face");
+            NativeMethodInfoPtr_GetUVTransform_Internal_Static_UVTransform_ProBuilderMesh_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetUVTransform", "UnityEngine.ProBuilder.MeshOperations.UVEditing+UVTransform", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face");
+            NativeMethodInfoPtr_GetIndex_Private_Static_Int32_IList_1_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetIndex", "System.Int32", "System.Collections.Generic.IList<System.Int32>", "System.Int32");
+            NativeMethodInfoPtr_CalculateDelta_Internal_Static_UVTransform_IList_1_Vector2_IList_1_Int32_IList_1_Vector2_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CalculateDelta", "UnityEngine.ProBuilder.MeshOperations.UVEditing+UVTransform", "System.Collections.Generic.IList<UnityEngine.Vector2>", "System.Collections.Generic.IList<System.Int32>", "System.Collections.Generic.IList<UnityEngine.Vector2>", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_GetRotatedSize_Private_Static_Vector2_IList_1_Vector2_IList_1_Int32_Vector2_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetRotatedSize", "UnityEngine.Vector2", "System.Collections.Generic.IList<UnityEngine.Vector2>", "System.Collections.Generic.IList<System.Int32>", "UnityEngine.Vector2", "System.Single");
+            NativeMethodInfoPtr_AutoStitch_Public_Static_Boolean_ProBuilderMesh_Face_Face_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AutoStitch", "System.Boolean", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face", "UnityEngine.ProBuilder.Face", "System.Int32");
+            NativeMethodInfoPtr_AlignEdges_Private_Static_Boolean_ProBuilderMesh_Face_Edge_Edge_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AlignEdges", "System.Boolean", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face", "UnityEngine.ProBuilder.Edge", "UnityEngine.ProBuilder.Edge", "System.Int32");
+            NativeMethodInfoPtr_GetUVs_Internal_Static_ArrayOf_Vector2_ProBuilderMesh_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetUVs", "UnityEngine.Vector2[]", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Int32");
+            NativeMethodInfoPtr_ApplyUVs_Internal_Static_Void_ProBuilderMesh_ArrayOf_Vector2_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ApplyUVs", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.Vector2[]", "System.Int32", "System.Boolean");
+            NativeMethodInfoPtr_SewUVs_Public_Static_Void_ProBuilderMesh_ArrayOf_Int32_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SewUVs", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Int32[]", "System.Single");
+            NativeMethodInfoPtr_CollapseUVs_Public_Static_Void_ProBuilderMesh_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "CollapseUVs", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Int32[]");
+            NativeMethodInfoPtr_SplitUVs_Public_Static_Void_ProBuilderMesh_IEnumerable_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SplitUVs", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<System.Int32>");
+            NativeMethodInfoPtr_SplitUVs_Internal_Static_Void_ProBuilderMesh_IEnumerable_1_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "SplitUVs", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>");
+            NativeMethodInfoPtr_ProjectFacesAuto_Internal_Static_Void_ProBuilderMesh_ArrayOf_Face_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ProjectFacesAuto", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face[]", "System.Int32");
+            NativeMethodInfoPtr_ProjectFacesBox_Public_Static_Void_ProBuilderMesh_ArrayOf_Face_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ProjectFacesBox", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face[]", "System.Int32");
+            NativeMethodInfoPtr_FindMinimalUV_Internal_Static_Vector2_ArrayOf_Vector2_ArrayOf_Int32_Single_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FindMinimalUV", "UnityEngine.Vector2", "UnityEngine.Vector2[]", "System.Int32[]", "System.Single", "System.Single");
+            NativeMethodInfoPtr_ProjectFacesBox_Public_Static_Void_ProBuilderMesh_ArrayOf_Face_Vector2_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ProjectFacesBox", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "UnityEngine.ProBuilder.Face[]", "UnityEngine.Vector2", "System.Int32");
+            NativeMethodInfoPtr_ProjectFacesSphere_Public_Static_Void_ProBuilderMesh_ArrayOf_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ProjectFacesSphere", "System.Void", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Int32[]", "System.Int32");
+            NativeMethodInfoPtr_FitUVs_Public_Static_ArrayOf_Vector2_ArrayOf_Vector2_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FitUVs", "UnityEngine.Vector2[]", "UnityEngine.Vector2[]");
+        }
+
         /// <summary>
         /// Each read wraps the stored pointer in a new List object, so two reads give different
         /// wrapper objects even when they point to the same native list. Compare the native
