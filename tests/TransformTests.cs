@@ -61,12 +61,15 @@ public class TransformTests
         var vertices = L(Enumerable.Range(0, 4).Select(i => Host.CreateVertex(new Vector3(i, 0, 0), new Vector2(i, 1))).ToArray());
         var shared = new Il2CppSystem.Collections.Generic.Dictionary<int, int>();
         var remap = new Il2CppSystem.Collections.Generic.Dictionary<int, int>();
+        var uvs = new Il2CppSystem.Collections.Generic.Dictionary<int, int>();
+        (uvs[4], uvs[7]) = (0, 0);
         for (int i = 4; i < 8; i++)
             (shared[i], remap[i]) = (new[] { 0, 1, 0, 2 }[i - 4], 7 - i);
         Material material = Host.Create<Material>();
-        ProBuilderMesh mesh = CombineMeshes.CreateMeshFromSplit(vertices, L(Host.Faces(MeshTests.Cube())[1]), shared, new Il2CppSystem.Collections.Generic.Dictionary<int, int>(), remap, new Il2CppReferenceArray<Material>(new[] { material, material }));
+        ProBuilderMesh mesh = CombineMeshes.CreateMeshFromSplit(vertices, L(Host.Faces(MeshTests.Cube())[1]), shared, uvs, remap, new Il2CppReferenceArray<Material>(new[] { material, material }));
         Assert.Equal(new[] { new[] { 3, 2, 1, 0 } }, Host.FaceIndexes(mesh));
         Assert.Equal(new[] { new[] { 0 }, new[] { 1, 3 }, new[] { 2 } }, Host.SharedVertices(mesh));
+        Assert.Equal(new[] { new[] { 0, 3 } }, Host.SharedUVs(mesh));
         Assert.Equal(new Vector2(2, 1), Host.UVs(mesh)[2]);
         Assert.Equal(material.Pointer, Assert.Single(Host.Materials(mesh)).Pointer);
     }

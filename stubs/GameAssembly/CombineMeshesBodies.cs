@@ -38,10 +38,10 @@ namespace GameAssembly
                     List<VertexState> vertices = Payload<IEnumerable<Vertex>>(args, 0).Select(v => NativeObjects.Payload<VertexState>(v.Pointer)).ToList();
                     Dictionary<int, int> sharedLookup = Payload<Dictionary<int, int>>(args, 2), remap = Payload<Dictionary<int, int>>(args, 4);
                     // The remap takes a face's source index to its index in vertices; the lookups are keyed by source index.
-                    // The mesh model keeps no shared texture groups, so the texture lookup is not stored.
                     IEnumerable<IEnumerable<int>> faces = Payload<IEnumerable<Face>>(args, 1).Select(f => NativeObjects.Payload<FaceState>(f.Pointer).Indexes.Select(i => remap[i]));
                     MeshState mesh = new MeshState(vertices.Select(v => v.Position), faces, vertices.Select(v => v.UV));
-                    mesh.Shared = remap.OrderBy(kv => kv.Value).GroupBy(kv => sharedLookup[kv.Key], kv => kv.Value).Select(g => g.ToList()).ToList();
+                    mesh.Shared = Groups(remap, sharedLookup);
+                    mesh.SharedUVs = Groups(remap, Payload<Dictionary<int, int>>(args, 3)).Where(g => g.Count > 1).ToList();
                     mesh.Materials = (Payload<Material[]>(args, 5) ?? new Material[0]).Distinct().ToList();
                     return mesh.Pointer;
                 });
@@ -49,6 +49,10 @@ namespace GameAssembly
 
         private static List<MeshState> Meshes(void** args) =>
             (Payload<IEnumerable<ProBuilderMesh>>(args, 0) ?? throw new ArgumentNullException("meshes")).Select(m => NativeObjects.Payload<MeshState>(m.Pointer)).ToList();
+
+        /// <summary>The new indexes grouped by the lookup's value, in the order of each group's first index; a vertex not in the lookup is in no group.</summary>
+        private static List<List<int>> Groups(Dictionary<int, int> remap, Dictionary<int, int> lookup) =>
+            remap.Where(kv => lookup.ContainsKey(kv.Key)).OrderBy(kv => kv.Value).GroupBy(kv => lookup[kv.Key], kv => kv.Value).Select(g => g.ToList()).ToList();
 
         private static IntPtr Result(MeshState mesh)
         {
@@ -65,7 +69,7 @@ namespace GameAssembly
             return mesh;
         }
 
-        /// <summary>Each mesh's vertices, faces, shared groups and materials follow the target's, its positions taken into the target's local space.</summary>
+        /// <summary>Each mesh's vertices, faces, shared vertex and UV groups and materials follow the target's, its positions taken into the target's local space.</summary>
         private static void Append(MeshState target, IEnumerable<MeshState> meshes)
         {
             foreach (MeshState m in meshes)
@@ -75,6 +79,7 @@ namespace GameAssembly
                 target.UVs.AddRange(m.UVs);
                 target.Faces.AddRange(m.Faces.Select(f => new FaceState(f.Indexes.Select(i => i + offset))));
                 target.Shared.AddRange(m.Shared.Select(g => g.Select(i => i + offset).ToList()));
+                target.SharedUVs.AddRange(m.SharedUVs.Select(g => g.Select(i => i + offset).ToList()));
                 target.Materials.AddRange(m.Materials.Except(target.Materials));
             }
         }
