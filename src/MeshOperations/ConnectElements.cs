@@ -139,6 +139,30 @@ namespace UnityEngine.ProBuilder.MeshOperations
         private static readonly IntPtr NativeMethodInfoPtr_ConnectIndexesPerFace_Private_Static_List_1_ConnectFaceRebuildData_Face_List_1_Int32_List_1_Vertex_Dictionary_2_Int32_Int32_Int32_0;
 
         /// <summary>
+        /// ConnectElements is static, so it cannot be a type argument of the class pointer store: its
+        /// class pointer is kept here.
+        /// </summary>
+        private static readonly IntPtr NativeClassPtr;
+
+        /// <summary>
+        /// No tokens are known for ConnectElements, so each method is found by name and signature.
+        /// </summary>
+        static ConnectElements()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder.MeshOperations", "ConnectElements");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_Connect_Public_Static_ArrayOf_Face_ProBuilderMesh_IEnumerable_1_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Connect", "UnityEngine.ProBuilder.Face[]", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>");
+            NativeMethodInfoPtr_Connect_Public_Static_SimpleTuple_2_ArrayOf_Face_ArrayOf_Edge_ProBuilderMesh_IEnumerable_1_Edge_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Connect", "UnityEngine.ProBuilder.SimpleTuple<UnityEngine.ProBuilder.Face[], UnityEngine.ProBuilder.Edge[]>", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Edge>");
+            NativeMethodInfoPtr_Connect_Public_Static_ArrayOf_Int32_ProBuilderMesh_IList_1_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Connect", "System.Int32[]", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IList<System.Int32>");
+            NativeMethodInfoPtr_Connect_Internal_Static_ActionResult_ProBuilderMesh_IEnumerable_1_Edge_byref_ArrayOf_Face_byref_ArrayOf_Edge_Boolean_Boolean_HashSet_1_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Connect", "UnityEngine.ProBuilder.ActionResult", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Edge>", "UnityEngine.ProBuilder.Face[]&", "UnityEngine.ProBuilder.Edge[]&", "System.Boolean", "System.Boolean", "System.Collections.Generic.HashSet<UnityEngine.ProBuilder.Face>");
+            NativeMethodInfoPtr_ConnectEdgesInFace_Private_Static_List_1_ConnectFaceRebuildData_Face_WingedEdge_WingedEdge_List_1_Vertex_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ConnectEdgesInFace", "System.Collections.Generic.List<UnityEngine.ProBuilder.MeshOperations.ConnectFaceRebuildData>", "UnityEngine.ProBuilder.Face", "UnityEngine.ProBuilder.WingedEdge", "UnityEngine.ProBuilder.WingedEdge", "System.Collections.Generic.List<UnityEngine.ProBuilder.Vertex>");
+            NativeMethodInfoPtr_ConnectEdgesInFace_Private_Static_List_1_ConnectFaceRebuildData_Face_List_1_WingedEdge_List_1_Vertex_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ConnectEdgesInFace", "System.Collections.Generic.List<UnityEngine.ProBuilder.MeshOperations.ConnectFaceRebuildData>", "UnityEngine.ProBuilder.Face", "System.Collections.Generic.List<UnityEngine.ProBuilder.WingedEdge>", "System.Collections.Generic.List<UnityEngine.ProBuilder.Vertex>");
+            NativeMethodInfoPtr_InsertVertices_Private_Static_Boolean_Face_List_1_WingedEdge_List_1_Vertex_byref_ConnectFaceRebuildData_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "InsertVertices", "System.Boolean", "UnityEngine.ProBuilder.Face", "System.Collections.Generic.List<UnityEngine.ProBuilder.WingedEdge>", "System.Collections.Generic.List<UnityEngine.ProBuilder.Vertex>", "UnityEngine.ProBuilder.MeshOperations.ConnectFaceRebuildData&");
+            NativeMethodInfoPtr_ConnectIndexesPerFace_Private_Static_List_1_ConnectFaceRebuildData_Face_Int32_Int32_List_1_Vertex_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ConnectIndexesPerFace", "System.Collections.Generic.List<UnityEngine.ProBuilder.MeshOperations.ConnectFaceRebuildData>", "UnityEngine.ProBuilder.Face", "System.Int32", "System.Int32", "System.Collections.Generic.List<UnityEngine.ProBuilder.Vertex>", "System.Collections.Generic.Dictionary<System.Int32, System.Int32>");
+            NativeMethodInfoPtr_ConnectIndexesPerFace_Private_Static_List_1_ConnectFaceRebuildData_Face_List_1_Int32_List_1_Vertex_Dictionary_2_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ConnectIndexesPerFace", "System.Collections.Generic.List<UnityEngine.ProBuilder.MeshOperations.ConnectFaceRebuildData>", "UnityEngine.ProBuilder.Face", "System.Collections.Generic.List<System.Int32>", "System.Collections.Generic.List<UnityEngine.ProBuilder.Vertex>", "System.Collections.Generic.Dictionary<System.Int32, System.Int32>", "System.Int32");
+        }
+
+        /// <summary>
         /// Wrapper for the compiler-generated holder of cached non-capturing lambdas used by the
         /// connect operations; each static field caches one delegate instance.
         /// </summary>
