@@ -34,6 +34,29 @@ namespace UnityEngine.ProBuilder.MeshOperations
 
         private static readonly IntPtr NativeMethodInfoPtr_GetPerimeterEdges_Private_Static_Dictionary_2_EdgeLookup_Face_HashSet_1_Face_Dictionary_2_Int32_Int32_0;
 
+        /// <summary>
+        /// ExtrudeElements is static, so it cannot be a type argument of the class pointer store: its
+        /// class pointer is kept here.
+        /// </summary>
+        private static readonly IntPtr NativeClassPtr;
+
+        /// <summary>
+        /// No tokens are known for ExtrudeElements, so each method is found by name and signature.
+        /// </summary>
+        static ExtrudeElements()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.ProBuilder.dll", "UnityEngine.ProBuilder.MeshOperations", "ExtrudeElements");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_Extrude_Public_Static_ArrayOf_Face_ProBuilderMesh_IEnumerable_1_Face_ExtrudeMethod_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Extrude", "UnityEngine.ProBuilder.Face[]", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>", "UnityEngine.ProBuilder.ExtrudeMethod", "System.Single");
+            NativeMethodInfoPtr_Extrude_Public_Static_ArrayOf_Edge_ProBuilderMesh_IEnumerable_1_Edge_Single_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Extrude", "UnityEngine.ProBuilder.Edge[]", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Edge>", "System.Single", "System.Boolean", "System.Boolean");
+            NativeMethodInfoPtr_DetachFaces_Public_Static_List_1_Face_ProBuilderMesh_IEnumerable_1_Face_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DetachFaces", "System.Collections.Generic.List<UnityEngine.ProBuilder.Face>", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>");
+            NativeMethodInfoPtr_DetachFaces_Public_Static_List_1_Face_ProBuilderMesh_IEnumerable_1_Face_Boolean_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "DetachFaces", "System.Collections.Generic.List<UnityEngine.ProBuilder.Face>", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>", "System.Boolean");
+            NativeMethodInfoPtr_ExtrudePerFace_Private_Static_ArrayOf_Face_ProBuilderMesh_IEnumerable_1_Face_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ExtrudePerFace", "UnityEngine.ProBuilder.Face[]", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>", "System.Single");
+            NativeMethodInfoPtr_ExtrudeAsGroups_Private_Static_ArrayOf_Face_ProBuilderMesh_IEnumerable_1_Face_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ExtrudeAsGroups", "UnityEngine.ProBuilder.Face[]", "UnityEngine.ProBuilder.ProBuilderMesh", "System.Collections.Generic.IEnumerable<UnityEngine.ProBuilder.Face>", "System.Boolean", "System.Single");
+            NativeMethodInfoPtr_GetFaceGroups_Private_Static_List_1_HashSet_1_Face_List_1_WingedEdge_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetFaceGroups", "System.Collections.Generic.List<System.Collections.Generic.HashSet<UnityEngine.ProBuilder.Face>>", "System.Collections.Generic.List<UnityEngine.ProBuilder.WingedEdge>");
+            NativeMethodInfoPtr_GetPerimeterEdges_Private_Static_Dictionary_2_EdgeLookup_Face_HashSet_1_Face_Dictionary_2_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetPerimeterEdges", "System.Collections.Generic.Dictionary<UnityEngine.ProBuilder.EdgeLookup, UnityEngine.ProBuilder.Face>", "System.Collections.Generic.HashSet<UnityEngine.ProBuilder.Face>", "System.Collections.Generic.Dictionary<System.Int32, System.Int32>");
+        }
+
         [UnhollowerBaseLib.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 331528, XrefRangeEnd = 331529, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
         public static unsafe Il2CppSystem.Collections.Generic.List<Face> DetachFaces(this ProBuilderMesh mesh, Il2CppSystem.Collections.Generic.IEnumerable<Face> faces)
