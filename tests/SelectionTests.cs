@@ -38,6 +38,29 @@ public class SelectionTests
     private static int[] Indexes(ProBuilderMesh mesh, IEnumerable<Face> faces) => faces.Select(f => System.Array.FindIndex(Host.Faces(mesh), x => x.Pointer == f.Pointer)).OrderBy(i => i).ToArray();
 
     [Fact]
+    public void J1_MathMeshOverloads()
+    {
+        ProBuilderMesh cube = MeshTests.Cube();
+        Face[] faces = Host.Faces(cube);
+        Assert.Equal(new Vector3(0, 0, -1), UnityEngine.ProBuilder.Math.Normal(cube, faces[0]));
+        Assert.Equal(new Vector3(0, 1, 0), UnityEngine.ProBuilder.Math.Normal(cube, faces[5]));
+        // A square in the xz plane with u growing along x and v along z: tangent +x, bitangent +z (w -1, as y x x is -z).
+        Vector3[] square = { new Vector3(0, 0, 0), new Vector3(0, 0, 2), new Vector3(2, 0, 2), new Vector3(2, 0, 0) };
+        ProBuilderMesh quad = Host.CreateMesh(square, new[] { new[] { 0, 1, 2, 3 } }, new[] { new Vector2(0, 0), new Vector2(0, 1), new Vector2(1, 1), new Vector2(1, 0) });
+        Normal frame = UnityEngine.ProBuilder.Math.NormalTangentBitangent(quad, Host.Faces(quad)[0]);
+        Assert.Equal(new Vector3(0, 1, 0), frame._normal_k__BackingField);
+        Assert.Equal(new Vector4(1, 0, 0, -1), frame._tangent_k__BackingField);
+        Assert.Equal(new Vector3(0, 0, 1), frame._bitangent_k__BackingField);
+        // The indexes pick the polygon in their order (here reversed); none picks every vertex.
+        L.List<Vertex> vertices = List(new[] { new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(1, 1, 0), new Vector3(0, 1, 0) }.Select(v => Host.CreateVertex(v)).ToArray());
+        Assert.Equal(new Vector3(0, 0, -1), UnityEngine.ProBuilder.Math.Normal(vertices, List(0, 3, 2, 1)));
+        Assert.Equal(new Vector3(0, 0, 1), UnityEngine.ProBuilder.Math.Normal(vertices, null));
+        // The plane's last two quads span x 1..3, y 2..3.
+        ProBuilderMesh plane = Plane();
+        Assert.Equal(new Bounds(new Vector3(2, 2.5f, 0), new Vector3(2, 1, 0)), UnityEngine.ProBuilder.Math.GetBounds(new Il2CppStructArray<Vector3>(Host.Positions(plane)), List(Host.Faces(plane).Skip(6).ToArray())));
+    }
+
+    [Fact]
     public void J11_ElementSelection()
     {
         ProBuilderMesh cube = MeshTests.Cube();
@@ -124,5 +147,8 @@ public class SelectionTests
         Assert.Throws<Il2CppException>(() => ElementSelection.Flood(Host.WingedEdges(cube)[0], null));
         Assert.Throws<Il2CppException>(() => ElementSelection.FindHoles(cube, null));
         Assert.Throws<Il2CppException>(() => cube.GetPerimeterEdges((L.IEnumerable<Face>)null));
+        Assert.Throws<Il2CppException>(() => UnityEngine.ProBuilder.Math.Normal(cube, null));
+        Assert.Throws<Il2CppException>(() => UnityEngine.ProBuilder.Math.NormalTangentBitangent(null, Host.Faces(cube)[0]));
+        Assert.Throws<Il2CppException>(() => UnityEngine.ProBuilder.Math.GetBounds(new Il2CppStructArray<Vector3>(Host.Positions(cube)), (L.IEnumerable<Face>)null));
     }
 }

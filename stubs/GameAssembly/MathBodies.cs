@@ -63,7 +63,7 @@ namespace GameAssembly
         }
 
         /// <summary>The sum of the cross products around the polygon (Newell): its length is twice the area, its direction the normal.</summary>
-        private static Vector3 AreaVector(IList<Vector3> ring)
+        internal static Vector3 AreaVector(IList<Vector3> ring)
         {
             Vector3 sum = Vector3.zero;
             for (int i = 0; i < ring.Count; i++)
@@ -79,7 +79,7 @@ namespace GameAssembly
         }
 
         /// <summary>The box around the points; no points give an empty box at the origin.</summary>
-        private static Bounds BoundsOf(IEnumerable<Vector3> points)
+        internal static Bounds BoundsOf(IEnumerable<Vector3> points)
         {
             Bounds bounds = default;
             bool first = true;
