@@ -32,6 +32,9 @@ class Program
         Vector3[] positions = corners.SelectMany(f => f.Select(c => new Vector3(c & 1, c >> 1 & 1, c >> 2 & 1))).ToArray();
         ProBuilderMesh cube = Host.CreateMesh(positions, Enumerable.Range(0, 6).Select(f => Enumerable.Range(4 * f, 4).ToArray()).ToArray());
 
+        // Selection: the ring of edges across the quads from edge (0, 1).
+        Console.WriteLine("Edge ring of (0, 1): " + string.Join(" ", ElementSelection.GetEdgeRing(cube, new Il2CppSystem.Collections.Generic.List<Edge> { new Edge { a = 0, b = 1 } }).Select(e => $"({e.a}, {e.b})")));
+
         // Connect: one face split through its centre.
         int before = Host.Faces(cube).Length;
         cube.Connect(new Il2CppSystem.Collections.Generic.List<Face> { Host.Faces(cube)[0] });
