@@ -61,8 +61,6 @@ namespace Il2CppSystem.Collections.Generic
         public int Count => Items.Count;
 
         public bool Add(T item) => Items.Add(item);
-
-        public bool Contains(T item) => Items.Contains(item);
     }
 
     public class Dictionary<TKey, TValue> : Object

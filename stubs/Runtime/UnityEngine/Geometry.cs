@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
     [StructLayout(LayoutKind.Sequential)]
-    public struct Plane : IEquatable<Plane>
+    public struct Plane
     {
         public Vector3 m_Normal;
         public float m_Distance;
@@ -17,41 +17,20 @@ namespace UnityEngine
             m_Distance = -Vector3.Dot(m_Normal, inPoint);
         }
 
-        public Plane(Vector3 inNormal, float d)
-        {
-            m_Normal = inNormal.normalized;
-            m_Distance = d;
-        }
-
         public Vector3 normal
         {
             get => m_Normal;
             set => m_Normal = value;
         }
 
-        public float distance
-        {
-            get => m_Distance;
-            set => m_Distance = value;
-        }
-
         public float GetDistanceToPoint(Vector3 point) => Vector3.Dot(m_Normal, point) + m_Distance;
-
-        public Vector3 ClosestPointOnPlane(Vector3 point) => point - m_Normal * GetDistanceToPoint(point);
-
-        public static bool operator ==(Plane a, Plane b) => a.m_Normal == b.m_Normal && a.m_Distance == b.m_Distance;
-        public static bool operator !=(Plane a, Plane b) => !(a == b);
-
-        public bool Equals(Plane other) => m_Normal.Equals(other.m_Normal) && m_Distance.Equals(other.m_Distance);
-        public override bool Equals(object obj) => obj is Plane other && Equals(other);
-        public override int GetHashCode() => HashCode.Combine(m_Normal, m_Distance);
 
         public override string ToString() =>
             string.Format(CultureInfo.InvariantCulture, "(normal:{0}, distance:{1:F2})", m_Normal, m_Distance);
     }
 
     [StructLayout(LayoutKind.Sequential)]
-    public struct Bounds : IEquatable<Bounds>
+    public struct Bounds
     {
         public Vector3 m_Center;
         public Vector3 m_Extents;
@@ -66,18 +45,6 @@ namespace UnityEngine
         {
             get => m_Center;
             set => m_Center = value;
-        }
-
-        public Vector3 extents
-        {
-            get => m_Extents;
-            set => m_Extents = value;
-        }
-
-        public Vector3 size
-        {
-            get => m_Extents * 2f;
-            set => m_Extents = value * 0.5f;
         }
 
         public Vector3 min
@@ -99,9 +66,6 @@ namespace UnityEngine
         }
 
         public void Encapsulate(Vector3 point) => SetMinMax(Vector3.Min(min, point), Vector3.Max(max, point));
-
-        public static bool operator ==(Bounds a, Bounds b) => a.m_Center == b.m_Center && a.m_Extents == b.m_Extents;
-        public static bool operator !=(Bounds a, Bounds b) => !(a == b);
 
         public bool Equals(Bounds other) => m_Center.Equals(other.m_Center) && m_Extents.Equals(other.m_Extents);
         public override bool Equals(object obj) => obj is Bounds other && Equals(other);

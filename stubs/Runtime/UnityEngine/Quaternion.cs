@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace UnityEngine
 {
     [StructLayout(LayoutKind.Sequential)]
-    public struct Quaternion : IEquatable<Quaternion>
+    public struct Quaternion
     {
         public float x;
         public float y;
@@ -38,9 +38,6 @@ namespace UnityEngine
             return point + rotation.w * t + Vector3.Cross(q, t);
         }
 
-        public static bool operator ==(Quaternion a, Quaternion b) => a.x == b.x && a.y == b.y && a.z == b.z && a.w == b.w;
-        public static bool operator !=(Quaternion a, Quaternion b) => !(a == b);
-
         public static Quaternion AngleAxis(float angle, Vector3 axis)
         {
             Vector3 n = axis.normalized;
@@ -54,8 +51,6 @@ namespace UnityEngine
         // Rotates around Z, then X, then Y (degrees).
         public static Quaternion Euler(float x, float y, float z) =>
             AngleAxis(y, Vector3.up) * AngleAxis(x, Vector3.right) * AngleAxis(z, Vector3.forward);
-
-        public static Quaternion Euler(Vector3 euler) => Euler(euler.x, euler.y, euler.z);
 
         public static Quaternion Inverse(Quaternion rotation)
         {
