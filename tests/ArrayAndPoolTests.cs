@@ -8,7 +8,7 @@ using L = Il2CppSystem.Collections.Generic;
 
 public class ArrayAndPoolTests
 {
-    private static L.List<T> List<T>(params T[] items)
+    internal static L.List<T> List<T>(params T[] items)
     {
         L.List<T> list = new L.List<T>();
         foreach (T item in items)

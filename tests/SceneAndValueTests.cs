@@ -8,13 +8,7 @@ using L = Il2CppSystem.Collections.Generic;
 
 public class SceneAndValueTests
 {
-    private static L.List<T> List<T>(params T[] items)
-    {
-        L.List<T> list = new L.List<T>();
-        foreach (T item in items)
-            list.Add(item);
-        return list;
-    }
+    private static L.List<T> List<T>(params T[] items) => ArrayAndPoolTests.List(items);
 
     [Fact]
     public void J19_SceneSelection()
