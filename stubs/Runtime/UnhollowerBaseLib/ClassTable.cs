@@ -200,11 +200,5 @@ namespace UnhollowerBaseLib.Runtime
             IL2CPP.EnsureLoaded();
             return classes.FirstOrDefault(k => k.FullName == fullName);
         }
-
-        public static NativeClass FindByManagedType(Type type)
-        {
-            IL2CPP.EnsureLoaded();
-            return classes.FirstOrDefault(k => k.ManagedType == type);
-        }
     }
 }

@@ -97,8 +97,6 @@ namespace UnhollowerBaseLib
             return box;
         }
 
-        public static IntPtr il2cpp_object_get_class(IntPtr obj) => *(IntPtr*)obj;
-
         /// <summary>The class and the type are one record here.</summary>
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => klass;
 
