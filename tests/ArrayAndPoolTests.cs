@@ -61,6 +61,13 @@ public class ArrayAndPoolTests
     }
 
     [Fact]
+    public void RemoveAtOnStrings()
+    {
+        Assert.Equal(new[] { "b", "c", "e" }, List("a", "b", "c", "d", "e").RemoveAt(List(3, 0)));
+        Assert.Equal(new[] { "b", "c", "e" }, List("a", "b", "c", "d", "e").SortedRemoveAt(List(0, 3)));
+    }
+
+    [Fact]
     public void J7_ObjectPool()
     {
         int made = 0;

@@ -77,6 +77,13 @@ public class GeometryTests
     }
 
     [Fact]
+    public void PlanarProjectionFacesAlongTheWinding()
+    {
+        // Wound to face -z: seen from -z, so x runs the other way and nothing is mirrored.
+        Assert.Equal(new[] { new Vector2(0, 0), new Vector2(0, 3), new Vector2(-4, 3), new Vector2(-4, 0) }, Projection.PlanarProject(L(new Vector3(0, 0, 0), new Vector3(0, 3, 0), new Vector3(4, 3, 0), new Vector3(4, 0, 0))).ToArray());
+    }
+
+    [Fact]
     public void NullIndexListMeansEveryElementAGivenOneSelects()
     {
         var v = new Il2CppStructArray<Vector2>(Points);

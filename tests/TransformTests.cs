@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.ProBuilder;
 using UnityEngine.ProBuilder.MeshOperations;
 using Xunit;
+using M = UnityEngine.ProBuilder.Math;
 
 public class TransformTests
 {
@@ -53,6 +54,29 @@ public class TransformTests
         ProBuilderMesh c = Moved();
         CombineMeshes.Combine(L(a), c);
         Near(wa.Concat(wa).ToArray(), c.VerticesInWorldSpace().ToArray());
+    }
+
+    [Fact]
+    public void CombiningAndFreezingAMirroredMeshKeepsFacesOutward()
+    {
+        // Scaled (-1, 1, 1): face 1 still faces +z in the world, but its winding as stored reads -z.
+        ProBuilderMesh mirrored = At(Vector3.zero, Quaternion.identity, new Vector3(-1, 1, 1)), made = Assert.Single(CombineMeshes.Combine(L(mirrored)));
+        Near(Vector3.forward, M.Normal(made, Host.Faces(made)[1]));
+        // Into a target that mirrors the same way, the winding already reads right.
+        ProBuilderMesh target = At(Vector3.zero, Quaternion.identity, new Vector3(-1, 1, 1));
+        CombineMeshes.Combine(L(mirrored), target);
+        Near(Vector3.forward, M.Normal(target, Host.Faces(target)[7]));
+        mirrored.FreezeScaleTransform();
+        Near(Vector3.forward, M.Normal(mirrored, Host.Faces(mirrored)[1]));
+    }
+
+    [Fact]
+    public void CombinedFacesKeepTheirUnwrapState()
+    {
+        ProBuilderMesh cube = MeshTests.Cube();
+        AutoUnwrapSettings settings = new AutoUnwrapSettings { offset = new Vector2(0.5f, -2f), rotation = 33f, scale = new Vector2(4f, 0.25f) };
+        Host.SetUnwrap(Host.Faces(cube)[0], settings, true);
+        Assert.Equal((settings, true), Host.Unwrap(Host.Faces(Assert.Single(CombineMeshes.Combine(L(cube))))[0]));
     }
 
     [Fact]
@@ -113,5 +137,19 @@ public class TransformTests
         Near(new Vector3(14, 3, -2), HandleUtility.GetActiveElementPosition(mesh, L(0, 6)));
         Assert.Throws<Il2CppException>(() => HandleUtility.GetRotation(null, L(0)));
         Assert.Throws<Il2CppException>(() => HandleUtility.GetFaceRotation(mesh, null));
+    }
+
+    [Fact]
+    public void FaceNormalsFollowTheWholeWindingAndMirroring()
+    {
+        // An L whose second corner is reflex, and a pentagon whose first three corners lie on one line: both wind to face +z.
+        Vector3[] positions = { new(2, 1, 0), new(1, 1, 0), new(1, 2, 0), new(0, 2, 0), new(0, 0, 0), new(2, 0, 0), new(0, 0, 5), new(1, 0, 5), new(2, 0, 5), new(2, 2, 5), new(0, 2, 5) };
+        ProBuilderMesh shapes = Host.CreateMesh(positions, new[] { new[] { 0, 1, 2, 3, 4, 5 }, new[] { 6, 7, 8, 9, 10 } });
+        Near(Vector3.forward, HandleUtility.GetFaceRotation(shapes, Host.Faces(shapes)[0]) * Vector3.forward);
+        Near(Vector3.forward, HandleUtility.GetRotation(shapes, L(1)) * Vector3.forward);
+        Near(Vector3.forward, HandleUtility.GetFaceRotation(shapes, Host.Faces(shapes)[1]) * Vector3.forward);
+        // Scaled (-1, 1, 1), face 3 (local +x) faces outward, world -x.
+        ProBuilderMesh mirrored = At(Vector3.zero, Quaternion.identity, new Vector3(-1, 1, 1));
+        Near(new Vector3(-1, 0, 0), HandleUtility.GetFaceRotation(mirrored, Host.Faces(mirrored)[3]) * Vector3.forward);
     }
 }

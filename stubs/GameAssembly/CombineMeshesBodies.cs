@@ -69,7 +69,10 @@ namespace GameAssembly
             return mesh;
         }
 
-        /// <summary>Each mesh's vertices, faces, shared vertex and UV groups and materials follow the target's, its positions taken into the target's local space.</summary>
+        /// <summary>
+        /// Each mesh's vertices, faces (with their unwrap state), shared vertex and UV groups and materials follow the
+        /// target's, its positions taken into the target's local space; where that mirrors, its faces wind the other way.
+        /// </summary>
         private static void Append(MeshState target, IEnumerable<MeshState> meshes)
         {
             foreach (MeshState m in meshes)
@@ -77,7 +80,8 @@ namespace GameAssembly
                 int offset = target.Positions.Count;
                 target.Positions.AddRange(WorldSpace.World(m).Select(target.GameObject.Transform.ToLocal));
                 target.UVs.AddRange(m.UVs);
-                target.Faces.AddRange(m.Faces.Select(f => new FaceState(f.Indexes.Select(i => i + offset))));
+                bool mirror = m.GameObject.Transform.Mirrors != target.GameObject.Transform.Mirrors;
+                target.Faces.AddRange(m.Faces.Select(f => new FaceState((mirror ? Enumerable.Reverse(f.Indexes) : f.Indexes).Select(i => i + offset)) { Unwrap = f.Unwrap, ManualUV = f.ManualUV }));
                 target.Shared.AddRange(m.Shared.Select(g => g.Select(i => i + offset).ToList()));
                 target.SharedUVs.AddRange(m.SharedUVs.Select(g => g.Select(i => i + offset).ToList()));
                 target.Materials.AddRange(m.Materials.Except(target.Materials));

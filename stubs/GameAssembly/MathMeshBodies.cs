@@ -31,7 +31,7 @@ namespace GameAssembly
                 });
         }
 
-        private static Vector3 FaceNormal(MeshState mesh, FaceState face)
+        internal static Vector3 FaceNormal(MeshState mesh, FaceState face)
         {
             if (mesh == null || face == null)
                 throw new ArgumentNullException(mesh == null ? "mesh" : "face");

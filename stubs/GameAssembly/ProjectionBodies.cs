@@ -22,7 +22,7 @@ namespace GameAssembly
         }
 
         /// <summary>
-        /// Each point as (u, v) coordinates in the best-fit plane: u runs across the world up axis
+        /// Each point as (u, v) coordinates in the best-fit plane, facing along the points' winding: u runs across the world up axis
         /// (forward for a plane facing up or down), v = normal × u.
         /// </summary>
         private static Vector2[] PlanarProject(List<Vector3> points)
@@ -30,6 +30,9 @@ namespace GameAssembly
             if (points.Count == 0)
                 return new Vector2[0];
             Vector3 n = BestPlane(points).normal;
+            // The fit's sign is arbitrary: the normal faces along the points' winding (their Newell sum).
+            if (Vector3.Dot(n, AreaVector(points)) < 0f)
+                n *= -1f;
             Vector3 u = Vector3.Cross(MathF.Abs(n.y) > 0.9f ? Vector3.forward : Vector3.up, n).normalized, v = Vector3.Cross(n, u);
             return points.Select(p => new Vector2(Vector3.Dot(p, u), Vector3.Dot(p, v))).ToArray();
         }

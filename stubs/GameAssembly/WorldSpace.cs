@@ -17,6 +17,9 @@ namespace GameAssembly
         /// <summary>World = rotation * (scale ⊙ local) + position.</summary>
         public Vector3 ToWorld(Vector3 local) => Rotation * Vector3.Scale(Scale, local) + Position;
 
+        /// <summary>True when the scale has an odd number of negative components: it turns windings over.</summary>
+        public bool Mirrors => Scale.x * Scale.y * Scale.z < 0f;
+
         public Vector3 ToLocal(Vector3 world)
         {
             Vector3 v = Quaternion.Inverse(Rotation) * (world - Position);
@@ -37,6 +40,8 @@ namespace GameAssembly
                     MeshState mesh = MeshArg(args);
                     TransformState t = mesh.GameObject.Transform;
                     mesh.Positions = mesh.Positions.Select(p => Vector3.Scale(t.Scale, p)).ToList();
+                    if (t.Mirrors)
+                        mesh.Faces.ForEach(f => f.Indexes.Reverse());
                     t.Scale = Vector3.one;
                     return IntPtr.Zero;
                 });
@@ -80,11 +85,12 @@ namespace GameAssembly
             mesh.Positions = mesh.Positions.Select(p => p - centre).ToList();
         }
 
-        /// <summary>The face's world normal from its first three vertices (outward for a clockwise winding seen from outside).</summary>
+        /// <summary>The face's Newell normal carried to world space as a normal is (rotation after inverse scale), so a mirroring scale keeps it outward.</summary>
         private static Vector3 Normal(MeshState mesh, FaceState face)
         {
-            Vector3 a = World(mesh, face.Indexes[0]);
-            return Vector3.Cross(World(mesh, face.Indexes[1]) - a, World(mesh, face.Indexes[2]) - a).normalized;
+            Vector3 n = MathMeshBodies.FaceNormal(mesh, face);
+            TransformState t = mesh.GameObject.Transform;
+            return (t.Rotation * new Vector3(n.x / t.Scale.x, n.y / t.Scale.y, n.z / t.Scale.z)).normalized;
         }
 
         /// <summary>

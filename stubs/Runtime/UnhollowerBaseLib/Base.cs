@@ -72,6 +72,8 @@ namespace UnhollowerBaseLib
         {
             if (pointer == IntPtr.Zero)
                 return null;
+            if (typeof(T) == typeof(string))
+                return (Il2CppArrayBase<T>)(object)new Il2CppStringArray(pointer);
             Type array = typeof(T).IsValueType ? typeof(Il2CppStructArray<>) : typeof(Il2CppReferenceArray<>);
             return (Il2CppArrayBase<T>)Activator.CreateInstance(array.MakeGenericType(typeof(T)), pointer);
         }
@@ -95,6 +97,13 @@ namespace UnhollowerBaseLib
         }
 
         public Il2CppReferenceArray(T[] array) : base(NativeObjects.New("System.Array", array))
+        {
+        }
+    }
+
+    public class Il2CppStringArray : Il2CppArrayBase<string>
+    {
+        public Il2CppStringArray(IntPtr pointer) : base(pointer)
         {
         }
     }
