@@ -8,13 +8,7 @@ using Il2CppList = Il2CppSystem.Collections.Generic;
 
 public class ConnectTests
 {
-    private static Il2CppList.List<T> L<T>(params T[] items)
-    {
-        Il2CppList.List<T> list = new Il2CppList.List<T>();
-        foreach (T item in items)
-            list.Add(item);
-        return list;
-    }
+    private static Il2CppList.List<T> L<T>(params T[] items) => ArrayAndPoolTests.List(items);
 
     private static Edge E(int a, int b) => new Edge { a = a, b = b };
 

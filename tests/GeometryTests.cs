@@ -8,13 +8,7 @@ using M = UnityEngine.ProBuilder.Math;
 
 public class GeometryTests
 {
-    private static Il2CppSystem.Collections.Generic.List<T> L<T>(params T[] items)
-    {
-        var list = new Il2CppSystem.Collections.Generic.List<T>();
-        foreach (T item in items)
-            list.Add(item);
-        return list;
-    }
+    private static Il2CppSystem.Collections.Generic.List<T> L<T>(params T[] items) => ArrayAndPoolTests.List(items);
 
     private static readonly Vector2[] Points = { new Vector2(1, 5), new Vector2(3, 2), new Vector2(-4, 8) };
 

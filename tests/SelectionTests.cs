@@ -27,13 +27,7 @@ public class SelectionTests
 
     private static Edge E(int a, int b) => new Edge { a = a, b = b };
 
-    private static L.List<T> List<T>(params T[] items)
-    {
-        L.List<T> list = new L.List<T>();
-        foreach (T x in items)
-            list.Add(x);
-        return list;
-    }
+    private static L.List<T> List<T>(params T[] items) => ArrayAndPoolTests.List(items);
 
     private static int[] Indexes(ProBuilderMesh mesh, IEnumerable<Face> faces) => faces.Select(f => System.Array.FindIndex(Host.Faces(mesh), x => x.Pointer == f.Pointer)).OrderBy(i => i).ToArray();
 

@@ -9,13 +9,7 @@ using M = UnityEngine.ProBuilder.Math;
 
 public class TransformTests
 {
-    private static Il2CppSystem.Collections.Generic.List<T> L<T>(params T[] items)
-    {
-        var list = new Il2CppSystem.Collections.Generic.List<T>();
-        foreach (T item in items)
-            list.Add(item);
-        return list;
-    }
+    private static Il2CppSystem.Collections.Generic.List<T> L<T>(params T[] items) => ArrayAndPoolTests.List(items);
 
     /// <summary>The unit cube moved to (10, 0, 0), turned 90° about y and scaled (2, 3, 4): local (x, y, z) lies at (10 + 4z, 3y, -2x).</summary>
     private static ProBuilderMesh Moved() => At(new Vector3(10, 0, 0), Quaternion.Euler(0, 90, 0), new Vector3(2, 3, 4));

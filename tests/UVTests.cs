@@ -9,13 +9,7 @@ using Xunit;
 
 public class UVTests
 {
-    private static Il2CppSystem.Collections.Generic.List<T> List<T>(params T[] items)
-    {
-        Il2CppSystem.Collections.Generic.List<T> list = new Il2CppSystem.Collections.Generic.List<T>();
-        foreach (T item in items)
-            list.Add(item);
-        return list;
-    }
+    private static Il2CppSystem.Collections.Generic.List<T> List<T>(params T[] items) => ArrayAndPoolTests.List(items);
 
     /// <summary>p scaled, turned anticlockwise by degrees, then moved.</summary>
     private static Vector2 Map(Vector2 p, float degrees, Vector2 scale, Vector2 move)
